@@ -2,10 +2,10 @@ namespace QuaraLix
 {
     using System;
     using Outlook = Microsoft.Office.Interop.Outlook;
-    using Office = Microsoft.Office.Core;
-    using OutlookPlugin.UI.OutMain.Controllers;
+    using Office = Microsoft.Office.Interop.Office;
     using OutlookPlugin;
-    using AppsApiWrapper.Api;
+    using AddinExpress.MSO;
+    using AppsApiWrapper;
     using System.Diagnostics;
     using System.Text;
 
