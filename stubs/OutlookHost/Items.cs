@@ -103,6 +103,8 @@ namespace OutlookHost
             this.item = item;
             Text = "Appointment " + item.Number;
             ClientSize = new Size(492, 254);
+            StartPosition = FormStartPosition.Manual;
+            Location = new Point(40, 480);
             Controls.AddRange(new Control[]
             {
                 new Label { Text = "Subject", Location = new Point(8, 13), AutoSize = true }, subject,
