@@ -2,7 +2,7 @@ namespace QuaraLix
 {
     using System;
     using Outlook = Microsoft.Office.Interop.Outlook;
-    using Office = Microsoft.Office.Interop.Office;
+    using Office = Microsoft.Office.Core;
     using OutlookPlugin;
     using AddinExpress.MSO;
     using AppsApiWrapper;

@@ -261,7 +261,7 @@ namespace QuaraLix
                         // Top plus Height places the popup directly beneath the button that opened
                         // it.
                         int Top = Addin.adxCmdBtnStdMain.Top + Addin.adxCmdBtnStdMain.Height;
-                        Microsoft.Office.Interop.Office.CommandBar cmdbPop = Addin.adxCmdBarPop.CommandBarObj as Microsoft.Office.Interop.Office.CommandBar;
+                        Microsoft.Office.Core.CommandBar cmdbPop = Addin.adxCmdBarPop.CommandBarObj as Microsoft.Office.Core.CommandBar;
                         cmdbPop.ShowPopup(Left, Top);
                     }
                     break;
@@ -269,7 +269,7 @@ namespace QuaraLix
                     {
                         int Left = Addin.adxCommandBardBtnInspMenu.Left;
                         int Top = Addin.adxCommandBardBtnInspMenu.Top + Addin.adxCommandBardBtnInspMenu.Height;
-                        Microsoft.Office.Interop.Office.CommandBar cmdbPop = Addin.adxCommandBarPopInsp.CommandBarObj as Microsoft.Office.Interop.Office.CommandBar;
+                        Microsoft.Office.Core.CommandBar cmdbPop = Addin.adxCommandBarPopInsp.CommandBarObj as Microsoft.Office.Core.CommandBar;
                         cmdbPop.ShowPopup(Left, Top);
                     }
                     break;
@@ -413,9 +413,9 @@ namespace QuaraLix
             var commandbar = explorer.CommandBars["Web"];
             // Looks up the auto-complete combo in the "Web" command bar. Assigning its Text
             // navigates there.
-            var control = commandbar.FindControl(Microsoft.Office.Interop.Office
+            var control = commandbar.FindControl(Microsoft.Office.Core
                 .MsoControlType.msoControlAutoCompleteCombo, 1740, null, false, false);
-            var webCombobox = (Microsoft.Office.Interop.Office.CommandBarComboBox)control;
+            var webCombobox = (Microsoft.Office.Core.CommandBarComboBox)control;
             webCombobox.Text = url;
         }
     }

@@ -20,7 +20,7 @@ namespace Microsoft.Office.Interop.Outlook
 
     public interface _Explorer
     {
-        Office.CommandBars CommandBars { get; }
+        Microsoft.Office.Core.CommandBars CommandBars { get; }
     }
 
     public interface _AppointmentItem
@@ -35,7 +35,7 @@ namespace Microsoft.Office.Interop.Outlook
     }
 }
 
-namespace Microsoft.Office.Interop.Office
+namespace Microsoft.Office.Core
 {
     public enum MsoControlType { msoControlAutoCompleteCombo = 4 }
 

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AddinExpress.MSO;
-using Microsoft.Office.Interop.Office;
+using Microsoft.Office.Core;
 using Microsoft.Office.Interop.Outlook;
 
 namespace OutlookHost
