@@ -186,7 +186,7 @@ namespace QuaraLix
             this.adxRbnBtnPremium.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.adxRbnBtnPremium.Ribbons = ((AddinExpress.MSO.ADXRibbons)((((AddinExpress.MSO.ADXRibbons.msrOutlookMailCompose | AddinExpress.MSO.ADXRibbons.msrOutlookMeetingRequestSend) | AddinExpress.MSO.ADXRibbons.msrOutlookAppointment) | AddinExpress.MSO.ADXRibbons.msrOutlookExplorer)));
             this.adxRbnBtnPremium.ScreenTip = "New Toll-Free Conference";
-            this.adxRbnBtnPremium.Size = AddinExpress.MSO.ADXRibbonXControlSize.adxRibbonXControlSizeLarge;
+            this.adxRbnBtnPremium.Size = AddinExpress.MSO.ADXRibbonXControlSize.Large;
             this.adxRbnBtnPremium.SuperTip = "New Toll-Free Conference";
             this.adxRbnBtnPremium.OnClick += new AddinExpress.MSO.ADXRibbonOnAction_EventHandler(this.adxRbnBtnPremium_OnClick);
             // 
@@ -208,7 +208,7 @@ namespace QuaraLix
             this.adxRbnBtnStandard.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.adxRbnBtnStandard.Ribbons = ((AddinExpress.MSO.ADXRibbons)((((AddinExpress.MSO.ADXRibbons.msrOutlookMailCompose | AddinExpress.MSO.ADXRibbons.msrOutlookMeetingRequestSend) | AddinExpress.MSO.ADXRibbons.msrOutlookAppointment) | AddinExpress.MSO.ADXRibbons.msrOutlookExplorer)));
             this.adxRbnBtnStandard.ScreenTip = "New Toll Conference";
-            this.adxRbnBtnStandard.Size = AddinExpress.MSO.ADXRibbonXControlSize.adxRibbonXControlSizeLarge;
+            this.adxRbnBtnStandard.Size = AddinExpress.MSO.ADXRibbonXControlSize.Large;
             this.adxRbnBtnStandard.SuperTip = "New Toll Conference";
             this.adxRbnBtnStandard.OnClick += new AddinExpress.MSO.ADXRibbonOnAction_EventHandler(this.adxRbnBtnStandard_OnClick);
             // 
@@ -333,7 +333,7 @@ namespace QuaraLix
             this.adxRbnSchedule.ImageList = this.il32x32_32b;
             this.adxRbnSchedule.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.adxRbnSchedule.Ribbons = ((AddinExpress.MSO.ADXRibbons)(((AddinExpress.MSO.ADXRibbons.msrOutlookMailRead | AddinExpress.MSO.ADXRibbons.msrOutlookMailCompose) | AddinExpress.MSO.ADXRibbons.msrOutlookExplorer)));
-            this.adxRbnSchedule.Size = AddinExpress.MSO.ADXRibbonXControlSize.adxRibbonXControlSizeLarge;
+            this.adxRbnSchedule.Size = AddinExpress.MSO.ADXRibbonXControlSize.Large;
             this.adxRbnSchedule.SuperTip = "Schedule Conference";
             this.adxRbnSchedule.OnClick += new AddinExpress.MSO.ADXRibbonOnAction_EventHandler(this.adxRbnSchedule_OnClick);
             // 
@@ -345,7 +345,7 @@ namespace QuaraLix
             this.adxRbnExpHelp.ImageList = this.il32x32_32b;
             this.adxRbnExpHelp.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.adxRbnExpHelp.Ribbons = ((AddinExpress.MSO.ADXRibbons)(((AddinExpress.MSO.ADXRibbons.msrOutlookMailRead | AddinExpress.MSO.ADXRibbons.msrOutlookMailCompose) | AddinExpress.MSO.ADXRibbons.msrOutlookExplorer)));
-            this.adxRbnExpHelp.Size = AddinExpress.MSO.ADXRibbonXControlSize.adxRibbonXControlSizeLarge;
+            this.adxRbnExpHelp.Size = AddinExpress.MSO.ADXRibbonXControlSize.Large;
             this.adxRbnExpHelp.OnClick += new AddinExpress.MSO.ADXRibbonOnAction_EventHandler(this.adxRbnExpHelp_OnClick);
             // 
             // adxRibbonDialogBoxLauncher2

@@ -25,7 +25,7 @@ namespace AddinExpress.MSO
         msrOutlookAppointment = 8, msrOutlookExplorer = 16
     }
 
-    public enum ADXRibbonXControlSize { adxRibbonXControlSizeRegular, adxRibbonXControlSizeLarge }
+    public enum ADXRibbonXControlSize { Regular, Large }
 
     [Flags]
     public enum ADXOlExplorerItemTypes { olMailItem = 1, olAppointmentItem = 2 }
