@@ -37,7 +37,7 @@ namespace Microsoft.Office.Interop.Outlook
 
 namespace Microsoft.Office.Core
 {
-    public enum MsoControlType { msoControlAutoCompleteCombo = 4 }
+    public enum MsoControlType { msoControlAutoCompleteCombo = 26 }
 
     public interface CommandBars
     {
