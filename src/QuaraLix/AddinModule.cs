@@ -30,13 +30,13 @@ namespace QuaraLix
                 {
                     // Builds one event log entry per exception, holding the message and the stack
                     // trace on separate lines.
-                    var logger = new StringBuilder();
-                    logger.AppendLine("Exception Encountered.");
-                    logger.AppendFormat("Exception Message: {0}", e.Message).AppendLine();
-                    logger.AppendFormat("Exception Stack: {0}", e.StackTrace).AppendLine();
+                    var entry = new StringBuilder();
+                    entry.AppendLine("Exception Encountered.");
+                    entry.AppendFormat("Exception Message: {0}", e.Message).AppendLine();
+                    entry.AppendFormat("Exception Stack: {0}", e.StackTrace).AppendLine();
                     // Each exception is written as an Error entry under the source name "Outlook",
                     // not under this add-in's name.
-                    EventLog.WriteEntry("Outlook", logger.ToString(), EventLogEntryType.Error);
+                    EventLog.WriteEntry("Outlook", entry.ToString(), EventLogEntryType.Error);
                 });
                 // This must stay the last step. Handlers such as AddinModule_AddinInitialize are
                 // attached inside it, and they rely on the exception handler already being set.
