@@ -413,9 +413,8 @@ namespace QuaraLix
             var commandbar = explorer.CommandBars["Web"];
             // Looks up the auto-complete combo in the "Web" command bar. Assigning its Text
             // navigates there.
-            var control = commandbar.FindControl(Microsoft.Office.Core
-                .MsoControlType.msoControlAutoCompleteCombo, 1740, null, false, false);
-            var webCombobox = (Microsoft.Office.Core.CommandBarComboBox)control;
+            var webCombobox = (Microsoft.Office.Core.CommandBarComboBox)commandbar.FindControl(
+                Microsoft.Office.Core.MsoControlType.msoControlAutoCompleteCombo, 1740, null, false, false);
             webCombobox.Text = url;
         }
     }
