@@ -85,8 +85,7 @@ namespace OutlookHost
                     continue;
                 }
                 var shown = new Button { Text = path + (control.Caption ?? "Dialog box launcher"), AutoSize = true };
-                var clicked = control;
-                shown.Click += (s, e) => clicked.Execute();
+                shown.Click += (s, e) => control.Execute();
                 buttons[shown] = control;
                 yield return shown;
             }
@@ -136,8 +135,7 @@ namespace OutlookHost
             var menu = new ContextMenuStrip();
             foreach (var control in bar.Controls.Where(c => c.Visible))
             {
-                var clicked = control;
-                menu.Items.Add(new ToolStripMenuItem(control.Caption, null, (s, e) => clicked.Execute()) { Enabled = control.Enabled });
+                menu.Items.Add(new ToolStripMenuItem(control.Caption, null, (s, e) => control.Execute()) { Enabled = control.Enabled });
             }
             menu.Show(new Point((int)x, (int)y));
             Console.WriteLine("Popup {0} at {1},{2}", bar.CommandBarName, x, y);
